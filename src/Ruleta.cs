@@ -44,10 +44,6 @@ public class Ruleta : MonoBehaviour
     // SLOT NUMARUL 1
     IEnumerator case1Slot1()
     {
-        // This waits one frame before changing the sprite, so the payout checks in Update, which
-        // run in the same frame the coroutines are started, compare the sprites left from the
-        // previous spin.
-        yield return null;
         // Random.Range with int arguments excludes the maximum, so ak is 1 to 349: dolar 1 in 349,
         // star 19, skull 30, heart 50, pill 100, and trash the remaining 149 (201 to 349).
         int ak = Random.Range(1, 350);
@@ -75,12 +71,11 @@ public class Ruleta : MonoBehaviour
         {
             oldImage1.sprite = trash;
         }
+        yield return null;
     }
     //ALTU NUMARUL 2
     IEnumerator case2Slot2()
     {
-        yield return null;
-
         int ak = Random.Range(1, 350);
         if (ak == 1)
         {
@@ -106,12 +101,12 @@ public class Ruleta : MonoBehaviour
         {
             oldImage2.sprite = trash;
         }
+        yield return null;
     }
 
     //NUMARUL 3
     IEnumerator case3Slot3()
     {
-        yield return null;
         int ak = Random.Range(1, 350);
         if (ak == 1)
         {
@@ -137,12 +132,12 @@ public class Ruleta : MonoBehaviour
         {
             oldImage3.sprite = trash;
         }
+        yield return null;
     }
 
     //NUMARUL 4
     IEnumerator case4Slot4()
     {
-        yield return null;
         int ak = Random.Range(1, 350);
         if (ak == 1)
         {
@@ -168,12 +163,12 @@ public class Ruleta : MonoBehaviour
         {
             oldImage4.sprite = trash;
         }
+        yield return null;
     }
 
     // NUMARUL 5
     IEnumerator case5Slot5()
     {
-        yield return null;
         int ak = Random.Range(1, 350);
         if (ak == 1)
         {
@@ -199,14 +194,13 @@ public class Ruleta : MonoBehaviour
         {
             oldImage5.sprite = trash;
         }
+        yield return null;
     }
 
     // NUMARUL 6
 
     IEnumerator case6Slot6()
     {
-        yield return null;
-
         int ak = Random.Range(1, 350);
         if (ak == 1)
         {
@@ -233,13 +227,13 @@ public class Ruleta : MonoBehaviour
         {
             oldImage6.sprite = trash;
         }
+        yield return null;
     }
 
     // NUMARUL 7
 
     IEnumerator case7Slot7()
     {
-        yield return null;
         int ak = Random.Range(1, 350);
         if (ak == 1)
         {
@@ -267,6 +261,7 @@ public class Ruleta : MonoBehaviour
         {
             oldImage7.sprite = trash;
         }
+        yield return null;
     }
 
     /// <summary>
@@ -274,7 +269,6 @@ public class Ruleta : MonoBehaviour
     /// </summary>
     IEnumerator case8Slot8()
     {
-        yield return null;
         int ak = Random.Range(1, 350);
         if (ak == 1)
         {
@@ -302,13 +296,13 @@ public class Ruleta : MonoBehaviour
         {
             oldImage8.sprite = trash;
         }
+        yield return null;
     }
     /// <summary>
     /// Rolls the symbol for cell 9, bottom right, with the same odds as cell 1.
     /// </summary>
     IEnumerator case9Slot9()
     {
-        yield return null;
         int ak = Random.Range(1, 350);
         if (ak == 1)
         {
@@ -336,6 +330,7 @@ public class Ruleta : MonoBehaviour
         {
             oldImage9.sprite = trash;
         }
+        yield return null;
     }
     /// <summary>
     /// One spin per space press: take the stake, start the nine rolls, then pay each matching line.
