@@ -24,11 +24,9 @@ public class Scene
         ruleta.pill = new Sprite { name = "pill" };
         ruleta.heart = new Sprite { name = "heart" };
         ruleta.star = new Sprite { name = "star" };
-        Image[] cells = new Image[9];
-        for (int i = 0; i < 9; i++)
+        for (int i = 1; i <= 9; i++)
         {
-            cells[i] = new Image { sprite = ruleta.clear };
-            typeof(Ruleta).GetField("oldImage" + (i + 1)).SetValue(ruleta, cells[i]);
+            typeof(Ruleta).GetField("oldImage" + i).SetValue(ruleta, new Image { sprite = ruleta.clear });
         }
         ruleta.text = new GameObject();
         ruleta.text.AddComponent<Text>();
