@@ -346,6 +346,11 @@ public class Ruleta : MonoBehaviour
             slotToChange += 1;
             // int.Parse throws on empty or non-numeric bet text, which ends this Update before any
             // credits are taken or any cell is rolled.
+            // A spin needs a stake: a bet of 0 or less, or a balance of 0, spins nothing.
+            if (int.Parse(betAmmount.GetComponent<InputField>().text) <= 0 || credite <= 0)
+            {
+                return;
+            }
             if (int.Parse(betAmmount.GetComponent<InputField>().text) >= credite)
             {
                 betAmmount.GetComponent<InputField>().text = credite.ToString();

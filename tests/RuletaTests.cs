@@ -52,6 +52,22 @@ public class RuletaTests
         Assert.Equal("Credite: " + scene.ruleta.credite, scene.Balance());
     }
 
+    [Fact]
+    public void ABetOrBalanceOfZeroOrLessDoesNotSpin()
+    {
+        Scene scene = new Scene(new StringWriter());
+        foreach (string bet in new[] { "-1000", "0" })
+        {
+            scene.Press(bet);
+            Assert.Equal(100, scene.ruleta.credite);
+        }
+        scene.ruleta.credite = 0;
+        scene.Press("10");
+        Assert.Equal(0, scene.ruleta.credite);
+        Assert.Equal("10", scene.Bet());
+        Assert.All(scene.Cells(), cell => Assert.Equal("clear", cell.sprite.name));
+    }
+
     // What the grid now shown pays: each row, column and diagonal of three of a kind, times (1 + bet / 100).
     private static int Won(Scene scene, int bet)
     {
