@@ -44,26 +44,26 @@ public class Ruleta : MonoBehaviour
     // SLOT NUMARUL 1
     IEnumerator case1Slot1()
     {
-        // Random.Range with int arguments excludes the maximum, so ak is 1 to 349: dolar 1 in 349,
+        // Random.Range with int arguments excludes the maximum, so roll is 1 to 349: dolar 1 in 349,
         // star 19, skull 30, heart 50, pill 100, and trash the remaining 149 (201 to 349).
-        int ak = Random.Range(1, 350);
-        if (ak == 1)
+        int roll = Random.Range(1, 350);
+        if (roll == 1)
         {
             oldImage1.sprite = dolar;
         }
-        else if (ak >= 2 && ak <= 20)
+        else if (roll >= 2 && roll <= 20)
         {
             oldImage1.sprite = star;
         }
-        else if (ak > 20 && ak <= 50)
+        else if (roll > 20 && roll <= 50)
         {
             oldImage1.sprite = skull;
         }
-        else if (ak > 50 && ak <= 100)
+        else if (roll > 50 && roll <= 100)
         {
             oldImage1.sprite = heart;
         }
-        else if (ak > 100 && ak <= 200)
+        else if (roll > 100 && roll <= 200)
         {
             oldImage1.sprite = pill;
         }
@@ -76,24 +76,24 @@ public class Ruleta : MonoBehaviour
     //ALTU NUMARUL 2
     IEnumerator case2Slot2()
     {
-        int ak = Random.Range(1, 350);
-        if (ak == 1)
+        int roll = Random.Range(1, 350);
+        if (roll == 1)
         {
             oldImage2.sprite = dolar;
         }
-        else if (ak >= 2 && ak <= 20)
+        else if (roll >= 2 && roll <= 20)
         {
             oldImage2.sprite = star;
         }
-        else if (ak > 20 && ak <= 50)
+        else if (roll > 20 && roll <= 50)
         {
             oldImage2.sprite = skull;
         }
-        else if (ak > 50 && ak <= 100)
+        else if (roll > 50 && roll <= 100)
         {
             oldImage2.sprite = heart;
         }
-        else if (ak > 100 && ak <= 200)
+        else if (roll > 100 && roll <= 200)
         {
             oldImage2.sprite = pill;
         }
@@ -107,24 +107,24 @@ public class Ruleta : MonoBehaviour
     //NUMARUL 3
     IEnumerator case3Slot3()
     {
-        int ak = Random.Range(1, 350);
-        if (ak == 1)
+        int roll = Random.Range(1, 350);
+        if (roll == 1)
         {
             oldImage3.sprite = dolar;
         }
-        else if (ak >= 2 && ak <= 20)
+        else if (roll >= 2 && roll <= 20)
         {
             oldImage3.sprite = star;
         }
-        else if (ak > 20 && ak <= 50)
+        else if (roll > 20 && roll <= 50)
         {
             oldImage3.sprite = skull;
         }
-        else if (ak > 50 && ak <= 100)
+        else if (roll > 50 && roll <= 100)
         {
             oldImage3.sprite = heart;
         }
-        else if (ak > 100 && ak <= 200)
+        else if (roll > 100 && roll <= 200)
         {
             oldImage3.sprite = pill;
         }
@@ -138,24 +138,24 @@ public class Ruleta : MonoBehaviour
     //NUMARUL 4
     IEnumerator case4Slot4()
     {
-        int ak = Random.Range(1, 350);
-        if (ak == 1)
+        int roll = Random.Range(1, 350);
+        if (roll == 1)
         {
             oldImage4.sprite = dolar;
         }
-        else if (ak >= 2 && ak <= 20)
+        else if (roll >= 2 && roll <= 20)
         {
             oldImage4.sprite = star;
         }
-        else if (ak > 20 && ak <= 50)
+        else if (roll > 20 && roll <= 50)
         {
             oldImage4.sprite = skull;
         }
-        else if (ak > 50 && ak <= 100)
+        else if (roll > 50 && roll <= 100)
         {
             oldImage4.sprite = heart;
         }
-        else if (ak > 100 && ak <= 200)
+        else if (roll > 100 && roll <= 200)
         {
             oldImage4.sprite = pill;
         }
@@ -169,24 +169,24 @@ public class Ruleta : MonoBehaviour
     // NUMARUL 5
     IEnumerator case5Slot5()
     {
-        int ak = Random.Range(1, 350);
-        if (ak == 1)
+        int roll = Random.Range(1, 350);
+        if (roll == 1)
         {
             oldImage5.sprite = dolar;
         }
-        else if (ak >= 2 && ak <= 20)
+        else if (roll >= 2 && roll <= 20)
         {
             oldImage5.sprite = star;
         }
-        else if (ak > 20 && ak <= 50)
+        else if (roll > 20 && roll <= 50)
         {
             oldImage5.sprite = skull;
         }
-        else if (ak > 50 && ak <= 100)
+        else if (roll > 50 && roll <= 100)
         {
             oldImage5.sprite = heart;
         }
-        else if (ak > 100 && ak <= 200)
+        else if (roll > 100 && roll <= 200)
         {
             oldImage5.sprite = pill;
         }
@@ -201,24 +201,24 @@ public class Ruleta : MonoBehaviour
 
     IEnumerator case6Slot6()
     {
-        int ak = Random.Range(1, 350);
-        if (ak == 1)
+        int roll = Random.Range(1, 350);
+        if (roll == 1)
         {
             oldImage6.sprite = dolar;
         }
-        else if (ak >= 2 && ak <= 20)
+        else if (roll >= 2 && roll <= 20)
         {
             oldImage6.sprite = star;
         }
-        else if (ak > 20 && ak <= 50)
+        else if (roll > 20 && roll <= 50)
         {
             oldImage6.sprite = skull;
         }
-        else if (ak > 50 && ak <= 100)
+        else if (roll > 50 && roll <= 100)
         {
             oldImage6.sprite = heart;
         }
-        else if (ak > 100 && ak <= 200)
+        else if (roll > 100 && roll <= 200)
         {
             oldImage6.sprite = pill;
 
@@ -234,24 +234,24 @@ public class Ruleta : MonoBehaviour
 
     IEnumerator case7Slot7()
     {
-        int ak = Random.Range(1, 350);
-        if (ak == 1)
+        int roll = Random.Range(1, 350);
+        if (roll == 1)
         {
             oldImage7.sprite = dolar;
         }
-        else if (ak >= 2 && ak <= 20)
+        else if (roll >= 2 && roll <= 20)
         {
             oldImage7.sprite = star;
         }
-        else if (ak > 20 && ak <= 50)
+        else if (roll > 20 && roll <= 50)
         {
             oldImage7.sprite = skull;
         }
-        else if (ak > 50 && ak <= 100)
+        else if (roll > 50 && roll <= 100)
         {
             oldImage7.sprite = heart;
         }
-        else if (ak > 100 && ak <= 200)
+        else if (roll > 100 && roll <= 200)
         {
             {
                 oldImage7.sprite = pill;
@@ -269,24 +269,24 @@ public class Ruleta : MonoBehaviour
     /// </summary>
     IEnumerator case8Slot8()
     {
-        int ak = Random.Range(1, 350);
-        if (ak == 1)
+        int roll = Random.Range(1, 350);
+        if (roll == 1)
         {
             oldImage8.sprite = dolar;
         }
-        else if (ak >= 2 && ak <= 20)
+        else if (roll >= 2 && roll <= 20)
         {
             oldImage8.sprite = star;
         }
-        else if (ak > 20 && ak <= 50)
+        else if (roll > 20 && roll <= 50)
         {
             oldImage8.sprite = skull;
         }
-        else if (ak > 50 && ak <= 100)
+        else if (roll > 50 && roll <= 100)
         {
             oldImage8.sprite = heart;
         }
-        else if (ak > 100 && ak <= 200)
+        else if (roll > 100 && roll <= 200)
         {
             {
                 oldImage8.sprite = pill;
@@ -303,24 +303,24 @@ public class Ruleta : MonoBehaviour
     /// </summary>
     IEnumerator case9Slot9()
     {
-        int ak = Random.Range(1, 350);
-        if (ak == 1)
+        int roll = Random.Range(1, 350);
+        if (roll == 1)
         {
             oldImage9.sprite = dolar;
         }
-        else if (ak >= 2 && ak <= 20)
+        else if (roll >= 2 && roll <= 20)
         {
             oldImage9.sprite = star;
         }
-        else if (ak > 20 && ak <= 50)
+        else if (roll > 20 && roll <= 50)
         {
             oldImage9.sprite = skull;
         }
-        else if (ak > 50 && ak <= 100)
+        else if (roll > 50 && roll <= 100)
         {
             oldImage9.sprite = heart;
         }
-        else if (ak > 100 && ak <= 200)
+        else if (roll > 100 && roll <= 200)
         {
             {
                 oldImage9.sprite = pill;
