@@ -253,9 +253,7 @@ public class Ruleta : MonoBehaviour
         }
         else if (roll > 100 && roll <= 200)
         {
-            {
-                oldImage7.sprite = pill;
-            }
+            oldImage7.sprite = pill;
         }
         else
         {
@@ -288,9 +286,7 @@ public class Ruleta : MonoBehaviour
         }
         else if (roll > 100 && roll <= 200)
         {
-            {
-                oldImage8.sprite = pill;
-            }
+            oldImage8.sprite = pill;
         }
         else
         {
@@ -322,9 +318,7 @@ public class Ruleta : MonoBehaviour
         }
         else if (roll > 100 && roll <= 200)
         {
-            {
-                oldImage9.sprite = pill;
-            }
+            oldImage9.sprite = pill;
         }
         else
         {
