@@ -38,7 +38,6 @@ public class Ruleta : MonoBehaviour
     {
         // Shows the starting balance before the first spin.
         text.GetComponent<Text>().text = "Credite: " + credite.ToString();
-        return;
     }
 
     // SLOT NUMARUL 1
@@ -400,7 +399,6 @@ public class Ruleta : MonoBehaviour
                 {
                     slotToChange = 0;
                 }
-                continue;
             }
 
             // Each of the eight lines is checked on its own, so one spin can pay several times;
